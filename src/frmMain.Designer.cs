@@ -4,6 +4,377 @@ namespace TERRAInstaller
 {
     public partial class frmMain
     {
+        [global::System.Diagnostics.DebuggerStepThrough()]
+        private void InitializeComponent()
+        {
+            this.pnlLeftbar = new global::System.Windows.Forms.Panel();
+            this.PictureBox1 = new global::System.Windows.Forms.PictureBox();
+            this.lblWillkommen = new global::System.Windows.Forms.Label();
+            this.lblInstallationsvorbereitung = new global::System.Windows.Forms.Label();
+            this.lblProgrammauswahl = new global::System.Windows.Forms.Label();
+            this.lblInstall = new global::System.Windows.Forms.Label();
+            this.lblEnd = new global::System.Windows.Forms.Label();
+            this.TdAssist1 = new global::tdAssistent.tdAssist();
+            this.TabControl1 = new global::System.Windows.Forms.TabControl();
+            this.TabPage1 = new global::System.Windows.Forms.TabPage();
+            this.TabPage2 = new global::System.Windows.Forms.TabPage();
+            this.prgSyscheck = new global::System.Windows.Forms.ProgressBar();
+            this.TabPage9 = new global::System.Windows.Forms.TabPage();
+            this.gpWinUpdateCheck = new global::System.Windows.Forms.GroupBox();
+            this.ProgressBar1 = new global::System.Windows.Forms.ProgressBar();
+            this.lblWinUpdateInfo = new global::System.Windows.Forms.Label();
+            this.txtInfoAntivirus = new global::System.Windows.Forms.TextBox();
+            this.chkAntivirusInfoGelesen = new global::System.Windows.Forms.CheckBox();
+            this.TabPage3 = new global::System.Windows.Forms.TabPage();
+            this.Label1 = new global::System.Windows.Forms.Label();
+            this.Label2 = new global::System.Windows.Forms.Label();
+            this.prgCheckState = new global::System.Windows.Forms.ProgressBar();
+            this.lblCheckstate = new global::System.Windows.Forms.Label();
+            this.Lizenzen = new global::System.Windows.Forms.TabPage();
+            this.Label9 = new global::System.Windows.Forms.Label();
+            this.GroupBox1 = new global::System.Windows.Forms.GroupBox();
+            this.rbLicDemo = new global::System.Windows.Forms.RadioButton();
+            this.rbLicFromCD = new global::System.Windows.Forms.RadioButton();
+            this.rbLicFromHD = new global::System.Windows.Forms.RadioButton();
+            this.rbLicFrompath = new global::System.Windows.Forms.RadioButton();
+            this.pnlLicFrompath = new global::System.Windows.Forms.Panel();
+            this.Label10 = new global::System.Windows.Forms.Label();
+            this.txtLicense = new global::System.Windows.Forms.TextBox();
+            this.cmdLicSearch = new global::System.Windows.Forms.Button();
+            this.lblKDInfo = new global::System.Windows.Forms.Label();
+            this.lblLicFailure = new global::System.Windows.Forms.Label();
+            this.OpenFileDialog1 = new global::System.Windows.Forms.OpenFileDialog();
+            this.TabPage4 = new global::System.Windows.Forms.TabPage();
+            this.Label3 = new global::System.Windows.Forms.Label();
+            this.pnlProgrammauswahl = new global::System.Windows.Forms.Panel();
+            this.trvProgramsToInstall = new global::System.Windows.Forms.TreeView();
+            this.imgState = new global::System.Windows.Forms.ImageList();
+            this.pnlSQLConfig = new global::System.Windows.Forms.Panel();
+            this.Label4 = new global::System.Windows.Forms.Label();
+            this.txtSQLConServer = new global::System.Windows.Forms.TextBox();
+            this.Label5 = new global::System.Windows.Forms.Label();
+            this.txtSQLConUser = new global::System.Windows.Forms.TextBox();
+            this.Label6 = new global::System.Windows.Forms.Label();
+            this.txtSQLConPW = new global::System.Windows.Forms.TextBox();
+            this.cmdSQLConOpen = new global::System.Windows.Forms.Button();
+            this.lblSQLFailureInfo = new global::System.Windows.Forms.Label();
+            this.TabPage5 = new global::System.Windows.Forms.TabPage();
+            this.Label7 = new global::System.Windows.Forms.Label();
+            this.txtZusammenfassung = new global::System.Windows.Forms.TextBox();
+            this.TabPage6 = new global::System.Windows.Forms.TabPage();
+            this.Label8 = new global::System.Windows.Forms.Label();
+            this.dgvInstallation = new global::System.Windows.Forms.DataGridView();
+            this.prgInstallstate = new global::System.Windows.Forms.ProgressBar();
+            this.TabPage8 = new global::System.Windows.Forms.TabPage();
+            this.Label11 = new global::System.Windows.Forms.Label();
+            this.optEnd = new global::System.Windows.Forms.RadioButton();
+            this.optEndWithRestart = new global::System.Windows.Forms.RadioButton();
+            this.gpInetInstall = new global::System.Windows.Forms.GroupBox();
+            this.Label12 = new global::System.Windows.Forms.Label();
+            this.CheckBox1 = new global::System.Windows.Forms.CheckBox();
+            this.Button1 = new global::System.Windows.Forms.Button();
+            this.SuspendLayout();
+            // 
+            // pnlLeftbar
+            // 
+            this.pnlLeftbar.BackColor = global::System.Drawing.Color.SteelBlue;
+            this.pnlLeftbar.ForeColor = global::System.Drawing.Color.White;
+            this.pnlLeftbar.Controls.AddRange(new global::System.Windows.Forms.Control[] { this.PictureBox1, this.lblWillkommen, this.lblInstallationsvorbereitung, this.lblProgrammauswahl, this.lblInstall, this.lblEnd });
+            this.pnlLeftbar.Dock = global::System.Windows.Forms.DockStyle.Left;
+            this.pnlLeftbar.Width = 180;
+            this.PictureBox1.Location = new global::System.Drawing.Point(15, 15);
+            this.PictureBox1.Size = new global::System.Drawing.Size(150, 80);
+            this.lblWillkommen.AutoSize = true;
+            this.lblWillkommen.Location = new global::System.Drawing.Point(15, 120);
+            this.lblWillkommen.Text = "Willkommen";
+            this.lblInstallationsvorbereitung.AutoSize = true;
+            this.lblInstallationsvorbereitung.Location = new global::System.Drawing.Point(15, 150);
+            this.lblInstallationsvorbereitung.Text = "Installationsvorbereitung";
+            this.lblProgrammauswahl.AutoSize = true;
+            this.lblProgrammauswahl.Location = new global::System.Drawing.Point(15, 180);
+            this.lblProgrammauswahl.Text = "Programmauswahl";
+            this.lblInstall.AutoSize = true;
+            this.lblInstall.Location = new global::System.Drawing.Point(15, 210);
+            this.lblInstall.Text = "Installation";
+            this.lblEnd.AutoSize = true;
+            this.lblEnd.Location = new global::System.Drawing.Point(15, 240);
+            this.lblEnd.Text = "Ende";
+            // 
+            // TdAssist1
+            // 
+            this.TdAssist1.Controls.Add(this.TabControl1);
+            this.TdAssist1.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.TabControl1.Controls.AddRange(new global::System.Windows.Forms.Control[] { this.TabPage1, this.TabPage2, this.TabPage9, this.TabPage3, this.Lizenzen, this.TabPage4, this.TabPage5, this.TabPage6, this.TabPage8 });
+            this.TabControl1.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.TabPage1.Text = "Willkommen";
+            this.TabPage2.Controls.Add(this.prgSyscheck);
+            this.TabPage2.Text = "Installationsvorbereitung";
+            this.prgSyscheck.Location = new global::System.Drawing.Point(15, 40);
+            this.prgSyscheck.Size = new global::System.Drawing.Size(560, 23);
+            this.prgSyscheck.Step = 1;
+            // 
+            // TabPage9
+            // 
+            this.TabPage9.Controls.AddRange(new global::System.Windows.Forms.Control[] { this.gpWinUpdateCheck, this.txtInfoAntivirus, this.chkAntivirusInfoGelesen });
+            this.TabPage9.Text = "Hinweise";
+            this.gpWinUpdateCheck.Controls.AddRange(new global::System.Windows.Forms.Control[] { this.ProgressBar1, this.lblWinUpdateInfo });
+            this.gpWinUpdateCheck.Location = new global::System.Drawing.Point(15, 15);
+            this.gpWinUpdateCheck.Size = new global::System.Drawing.Size(560, 100);
+            this.gpWinUpdateCheck.Text = "Windows-Update";
+            this.ProgressBar1.Location = new global::System.Drawing.Point(15, 25);
+            this.ProgressBar1.Size = new global::System.Drawing.Size(530, 20);
+            this.lblWinUpdateInfo.Location = new global::System.Drawing.Point(15, 55);
+            this.lblWinUpdateInfo.Size = new global::System.Drawing.Size(530, 35);
+            this.txtInfoAntivirus.Location = new global::System.Drawing.Point(15, 130);
+            this.txtInfoAntivirus.Multiline = true;
+            this.txtInfoAntivirus.ReadOnly = true;
+            this.txtInfoAntivirus.Size = new global::System.Drawing.Size(560, 110);
+            this.txtInfoAntivirus.Text = "Virenscanner können die Installation stören oder Dateien der Programme sperren. Bitte schalten Sie Ihren Virenscanner während der Installation ab und danach wieder ein.";
+            this.chkAntivirusInfoGelesen.AutoSize = true;
+            this.chkAntivirusInfoGelesen.Location = new global::System.Drawing.Point(15, 255);
+            this.chkAntivirusInfoGelesen.Text = "Ich habe den Hinweis gelesen.";
+            // 
+            // TabPage3
+            // 
+            this.TabPage3.Controls.AddRange(new global::System.Windows.Forms.Control[] { this.Label1, this.Label2, this.prgCheckState, this.lblCheckstate });
+            this.TabPage3.Text = "Systemprüfung";
+            this.Label1.AutoSize = true;
+            this.Label1.Location = new global::System.Drawing.Point(15, 15);
+            this.Label1.Text = "Systemprüfung";
+            this.Label2.AutoSize = true;
+            this.Label2.Location = new global::System.Drawing.Point(15, 40);
+            this.Label2.Text = "Das System wird auf die Voraussetzungen der Installation geprüft.";
+            this.prgCheckState.Location = new global::System.Drawing.Point(15, 70);
+            this.prgCheckState.Size = new global::System.Drawing.Size(560, 23);
+            this.prgCheckState.Step = 1;
+            this.lblCheckstate.Location = new global::System.Drawing.Point(15, 105);
+            this.lblCheckstate.Size = new global::System.Drawing.Size(560, 120);
+            // 
+            // Lizenzen
+            // 
+            this.Lizenzen.Controls.AddRange(new global::System.Windows.Forms.Control[] { this.Label9, this.GroupBox1, this.pnlLicFrompath, this.lblKDInfo, this.lblLicFailure });
+            this.Lizenzen.Text = "Lizenz";
+            this.Label9.AutoSize = true;
+            this.Label9.Location = new global::System.Drawing.Point(15, 15);
+            this.Label9.Text = "Wählen Sie die Lizenz für die Installation:";
+            this.GroupBox1.Controls.AddRange(new global::System.Windows.Forms.Control[] { this.rbLicDemo, this.rbLicFromCD, this.rbLicFromHD, this.rbLicFrompath });
+            this.GroupBox1.Location = new global::System.Drawing.Point(15, 40);
+            this.GroupBox1.Size = new global::System.Drawing.Size(560, 130);
+            this.GroupBox1.Text = "Lizenz";
+            this.rbLicDemo.AutoSize = true;
+            this.rbLicDemo.Checked = true;
+            this.rbLicDemo.Location = new global::System.Drawing.Point(15, 22);
+            this.rbLicDemo.Text = "Demoversion";
+            this.rbLicFromCD.AutoSize = true;
+            this.rbLicFromCD.Location = new global::System.Drawing.Point(15, 47);
+            this.rbLicFromCD.Text = "Lizenzdatei von der CD";
+            this.rbLicFromHD.AutoSize = true;
+            this.rbLicFromHD.Location = new global::System.Drawing.Point(15, 72);
+            this.rbLicFromHD.Text = "Lizenzdatei im Zielverzeichnis";
+            this.rbLicFrompath.AutoSize = true;
+            this.rbLicFrompath.Location = new global::System.Drawing.Point(15, 97);
+            this.rbLicFrompath.Text = "Lizenzdatei aus Verzeichnis";
+            this.pnlLicFrompath.Controls.AddRange(new global::System.Windows.Forms.Control[] { this.Label10, this.txtLicense, this.cmdLicSearch });
+            this.pnlLicFrompath.Enabled = false;
+            this.pnlLicFrompath.Location = new global::System.Drawing.Point(15, 180);
+            this.pnlLicFrompath.Size = new global::System.Drawing.Size(560, 55);
+            this.Label10.AutoSize = true;
+            this.Label10.Location = new global::System.Drawing.Point(0, 5);
+            this.Label10.Text = "Lizenzdatei:";
+            this.txtLicense.Location = new global::System.Drawing.Point(0, 27);
+            this.txtLicense.Size = new global::System.Drawing.Size(445, 20);
+            this.cmdLicSearch.Location = new global::System.Drawing.Point(455, 25);
+            this.cmdLicSearch.Size = new global::System.Drawing.Size(100, 25);
+            this.cmdLicSearch.Text = "Suchen…";
+            this.lblKDInfo.Location = new global::System.Drawing.Point(15, 245);
+            this.lblKDInfo.Size = new global::System.Drawing.Size(560, 40);
+            this.lblKDInfo.Text = "Ihre Lizenzdatei erhalten Sie von unserem Kundendienst.";
+            this.lblLicFailure.AutoSize = true;
+            this.lblLicFailure.ForeColor = global::System.Drawing.Color.Red;
+            this.lblLicFailure.Location = new global::System.Drawing.Point(15, 290);
+            this.lblLicFailure.Text = "Die Lizenzdatei wurde nicht gefunden.";
+            this.lblLicFailure.Visible = false;
+            this.OpenFileDialog1.Filter = "Lizenzdatei (*.lic)|*.lic|Alle Dateien (*.*)|*.*";
+            // 
+            // TabPage4
+            // 
+            this.TabPage4.Controls.AddRange(new global::System.Windows.Forms.Control[] { this.Label3, this.pnlProgrammauswahl, this.pnlSQLConfig });
+            this.TabPage4.Text = "Programmauswahl";
+            this.Label3.AutoSize = true;
+            this.Label3.Location = new global::System.Drawing.Point(15, 15);
+            this.Label3.Text = "Wählen Sie die zu installierenden Programme:";
+            this.pnlProgrammauswahl.Controls.Add(this.trvProgramsToInstall);
+            this.pnlProgrammauswahl.Location = new global::System.Drawing.Point(15, 40);
+            this.pnlProgrammauswahl.Size = new global::System.Drawing.Size(280, 340);
+            this.trvProgramsToInstall.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.trvProgramsToInstall.HideSelection = false;
+            this.trvProgramsToInstall.StateImageList = this.imgState;
+            this.imgState.ColorDepth = global::System.Windows.Forms.ColorDepth.Depth32Bit;
+            this.pnlSQLConfig.Controls.AddRange(new global::System.Windows.Forms.Control[] { this.Label4, this.txtSQLConServer, this.Label5, this.txtSQLConUser, this.Label6, this.txtSQLConPW, this.cmdSQLConOpen, this.lblSQLFailureInfo });
+            this.pnlSQLConfig.Location = new global::System.Drawing.Point(305, 40);
+            this.pnlSQLConfig.Size = new global::System.Drawing.Size(280, 260);
+            this.pnlSQLConfig.Visible = false;
+            this.Label4.AutoSize = true;
+            this.Label4.Text = "SQL-Server:";
+            this.txtSQLConServer.Location = new global::System.Drawing.Point(0, 20);
+            this.txtSQLConServer.Size = new global::System.Drawing.Size(270, 20);
+            this.txtSQLConServer.Text = "localhost";
+            this.Label5.AutoSize = true;
+            this.Label5.Location = new global::System.Drawing.Point(0, 50);
+            this.Label5.Text = "Benutzer:";
+            this.txtSQLConUser.Location = new global::System.Drawing.Point(0, 70);
+            this.txtSQLConUser.Size = new global::System.Drawing.Size(270, 20);
+            this.Label6.AutoSize = true;
+            this.Label6.Location = new global::System.Drawing.Point(0, 100);
+            this.Label6.Text = "Passwort:";
+            this.txtSQLConPW.Location = new global::System.Drawing.Point(0, 120);
+            this.txtSQLConPW.PasswordChar = '*';
+            this.txtSQLConPW.Size = new global::System.Drawing.Size(270, 20);
+            this.cmdSQLConOpen.Location = new global::System.Drawing.Point(0, 150);
+            this.cmdSQLConOpen.Size = new global::System.Drawing.Size(150, 25);
+            this.cmdSQLConOpen.Text = "Verbindung öffnen";
+            this.lblSQLFailureInfo.Location = new global::System.Drawing.Point(0, 185);
+            this.lblSQLFailureInfo.Size = new global::System.Drawing.Size(270, 70);
+            // 
+            // TabPage5
+            // 
+            this.TabPage5.Controls.AddRange(new global::System.Windows.Forms.Control[] { this.Label7, this.txtZusammenfassung });
+            this.TabPage5.Text = "Zusammenfassung";
+            this.Label7.AutoSize = true;
+            this.Label7.Location = new global::System.Drawing.Point(15, 15);
+            this.Label7.Text = "Bitte prüfen Sie Ihre Angaben:";
+            this.txtZusammenfassung.Location = new global::System.Drawing.Point(15, 40);
+            this.txtZusammenfassung.Multiline = true;
+            this.txtZusammenfassung.ReadOnly = true;
+            this.txtZusammenfassung.ScrollBars = global::System.Windows.Forms.ScrollBars.Vertical;
+            this.txtZusammenfassung.Size = new global::System.Drawing.Size(560, 340);
+            // 
+            // TabPage6
+            // 
+            this.TabPage6.Controls.AddRange(new global::System.Windows.Forms.Control[] { this.Label8, this.dgvInstallation, this.prgInstallstate });
+            this.TabPage6.Text = "Installation";
+            this.Label8.AutoSize = true;
+            this.Label8.Location = new global::System.Drawing.Point(15, 15);
+            this.Label8.Text = "Die Programme werden installiert:";
+            this.dgvInstallation.AllowUserToAddRows = false;
+            this.dgvInstallation.AutoSizeColumnsMode = global::System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.dgvInstallation.Columns.Add("Programm", "Programm");
+            this.dgvInstallation.Columns.Add("Status", "Status");
+            this.dgvInstallation.Location = new global::System.Drawing.Point(15, 40);
+            this.dgvInstallation.ReadOnly = true;
+            this.dgvInstallation.RowHeadersVisible = false;
+            this.dgvInstallation.Size = new global::System.Drawing.Size(560, 300);
+            this.prgInstallstate.Location = new global::System.Drawing.Point(15, 355);
+            this.prgInstallstate.Size = new global::System.Drawing.Size(560, 23);
+            this.prgInstallstate.Step = 1;
+            // 
+            // TabPage8
+            // 
+            this.TabPage8.Controls.AddRange(new global::System.Windows.Forms.Control[] { this.Label11, this.optEnd, this.optEndWithRestart, this.gpInetInstall, this.Button1 });
+            this.TabPage8.Text = "Ende";
+            this.Label11.AutoSize = true;
+            this.Label11.Location = new global::System.Drawing.Point(15, 15);
+            this.Label11.Text = "Die Installation ist abgeschlossen.";
+            this.optEnd.AutoSize = true;
+            this.optEnd.Checked = true;
+            this.optEnd.Location = new global::System.Drawing.Point(15, 45);
+            this.optEnd.Text = "Installation beenden";
+            this.optEndWithRestart.AutoSize = true;
+            this.optEndWithRestart.Location = new global::System.Drawing.Point(15, 70);
+            this.optEndWithRestart.Text = "Installation beenden und Rechner neu starten";
+            this.gpInetInstall.Controls.AddRange(new global::System.Windows.Forms.Control[] { this.Label12, this.CheckBox1 });
+            this.gpInetInstall.Location = new global::System.Drawing.Point(15, 105);
+            this.gpInetInstall.Size = new global::System.Drawing.Size(560, 95);
+            this.gpInetInstall.Text = "Internet-Installation";
+            this.Label12.Location = new global::System.Drawing.Point(15, 22);
+            this.Label12.Size = new global::System.Drawing.Size(530, 35);
+            this.Label12.Text = "Weitere Programme können Sie später über das Internet installieren.";
+            this.CheckBox1.AutoSize = true;
+            this.CheckBox1.Location = new global::System.Drawing.Point(15, 62);
+            this.CheckBox1.Text = "Weitere Programme später über das Internet installieren";
+            this.Button1.Location = new global::System.Drawing.Point(15, 215);
+            this.Button1.Size = new global::System.Drawing.Size(150, 28);
+            this.Button1.Text = "Fertig stellen";
+            // 
+            // frmMain
+            // 
+            this.ClientSize = new global::System.Drawing.Size(800, 520);
+            this.Controls.Add(this.TdAssist1);
+            this.Controls.Add(this.pnlLeftbar);
+            this.FormBorderStyle = global::System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.StartPosition = global::System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "TERRA Installation";
+            this.ResumeLayout(false);
+        }
+
+        private global::System.Windows.Forms.TabControl _TabControl1;
+        private global::System.Windows.Forms.TabPage _TabPage1;
+        private global::System.Windows.Forms.TabPage _TabPage2;
+        private global::tdAssistent.tdAssist _TdAssist1;
+        private global::System.Windows.Forms.PictureBox _PictureBox1;
+        private global::System.Windows.Forms.Panel _pnlLeftbar;
+        private global::System.Windows.Forms.Label _lblInstallationsvorbereitung;
+        private global::System.Windows.Forms.Label _lblWillkommen;
+        private global::System.Windows.Forms.TabPage _TabPage3;
+        private global::System.Windows.Forms.Label _Label1;
+        private global::System.Windows.Forms.Label _Label2;
+        private global::System.Windows.Forms.ProgressBar _prgCheckState;
+        private global::System.Windows.Forms.Label _lblCheckstate;
+        private global::System.Windows.Forms.TabPage _TabPage4;
+        private global::System.Windows.Forms.Label _Label3;
+        private global::System.Windows.Forms.Panel _pnlProgrammauswahl;
+        private global::System.Windows.Forms.TreeView _trvProgramsToInstall;
+        private global::System.Windows.Forms.ImageList _imgState;
+        private global::System.Windows.Forms.Label _lblProgrammauswahl;
+        private global::System.Windows.Forms.Label _lblInstall;
+        private global::System.Windows.Forms.ProgressBar _prgSyscheck;
+        private global::System.Windows.Forms.Panel _pnlSQLConfig;
+        private global::System.Windows.Forms.Button _cmdSQLConOpen;
+        private global::System.Windows.Forms.TextBox _txtSQLConPW;
+        private global::System.Windows.Forms.TextBox _txtSQLConUser;
+        private global::System.Windows.Forms.TextBox _txtSQLConServer;
+        private global::System.Windows.Forms.Label _Label6;
+        private global::System.Windows.Forms.Label _Label5;
+        private global::System.Windows.Forms.Label _Label4;
+        private global::System.Windows.Forms.Label _lblSQLFailureInfo;
+        private global::System.Windows.Forms.TabPage _TabPage5;
+        private global::System.Windows.Forms.Label _Label7;
+        private global::System.Windows.Forms.TextBox _txtZusammenfassung;
+        private global::System.Windows.Forms.TabPage _TabPage6;
+        private global::System.Windows.Forms.Label _Label8;
+        private global::System.Windows.Forms.DataGridView _dgvInstallation;
+        private global::System.Windows.Forms.ProgressBar _prgInstallstate;
+        private global::System.Windows.Forms.GroupBox _GroupBox1;
+        private global::System.Windows.Forms.TabPage _Lizenzen;
+        private global::System.Windows.Forms.Label _Label9;
+        private global::System.Windows.Forms.RadioButton _rbLicDemo;
+        private global::System.Windows.Forms.RadioButton _rbLicFromCD;
+        private global::System.Windows.Forms.RadioButton _rbLicFromHD;
+        private global::System.Windows.Forms.RadioButton _rbLicFrompath;
+        private global::System.Windows.Forms.Panel _pnlLicFrompath;
+        private global::System.Windows.Forms.Button _cmdLicSearch;
+        private global::System.Windows.Forms.TextBox _txtLicense;
+        private global::System.Windows.Forms.Label _Label10;
+        private global::System.Windows.Forms.OpenFileDialog _OpenFileDialog1;
+        private global::System.Windows.Forms.Label _lblKDInfo;
+        private global::System.Windows.Forms.TabPage _TabPage8;
+        private global::System.Windows.Forms.Button _Button1;
+        private global::System.Windows.Forms.RadioButton _optEnd;
+        private global::System.Windows.Forms.RadioButton _optEndWithRestart;
+        private global::System.Windows.Forms.Label _Label11;
+        private global::System.Windows.Forms.GroupBox _gpInetInstall;
+        private global::System.Windows.Forms.Label _Label12;
+        private global::System.Windows.Forms.CheckBox _CheckBox1;
+        private global::System.Windows.Forms.Label _lblLicFailure;
+        private global::System.Windows.Forms.Label _lblEnd;
+        private global::System.Windows.Forms.TabPage _TabPage9;
+        private global::System.Windows.Forms.Label _lblWinUpdateInfo;
+        private global::System.Windows.Forms.GroupBox _gpWinUpdateCheck;
+        private global::System.Windows.Forms.ProgressBar _ProgressBar1;
+        private global::System.Windows.Forms.CheckBox _chkAntivirusInfoGelesen;
+        private global::System.Windows.Forms.TextBox _txtInfoAntivirus;
+
         
         internal virtual global::System.Windows.Forms.TabControl TabControl1
         {
