@@ -183,12 +183,12 @@ namespace TERRAInstaller
 
         private bool SQLConOpen()
         {
-            MySqlConnectionStringBuilder connection = new MySqlConnectionStringBuilder { Server = txtSQLConServer.Text, UserID = txtSQLConUser.Text, Password = txtSQLConPW.Text };
+            MySqlConnectionStringBuilder builder = new MySqlConnectionStringBuilder { Server = txtSQLConServer.Text, UserID = txtSQLConUser.Text, Password = txtSQLConPW.Text };
             try
             {
-                using (MySqlConnection con = new MySqlConnection(connection.ConnectionString))
+                using (MySqlConnection connection = new MySqlConnection(builder.ConnectionString))
                 {
-                    con.Open();
+                    connection.Open();
                 }
                 lblSQLFailureInfo.Text = "Verbindung hergestellt";
                 return true;
